@@ -92,7 +92,7 @@ namespace Com.OneSignal.Android
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.onesignal']/class[@name='OneSignal']/method[@name='getDebug' and count(parameter)=0]"
-		public static global::Com.OneSignal.Android.Debug.IDebugManager Debug {
+		public static unsafe global::Com.OneSignal.Android.Debug.IDebugManager Debug {
 			[global::Android.Runtime.Register ("getDebug", "()Lcom/onesignal/debug/IDebugManager;", "")]
 			get {
 				// Every manager getter builds its wrapper from a fresh local reference with
@@ -118,7 +118,7 @@ namespace Com.OneSignal.Android
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.onesignal']/class[@name='OneSignal']/method[@name='getInAppMessages' and count(parameter)=0]"
-		public static global::Com.OneSignal.Android.InAppMessages.IInAppMessagesManager InAppMessages {
+		public static unsafe global::Com.OneSignal.Android.InAppMessages.IInAppMessagesManager InAppMessages {
 			[global::Android.Runtime.Register ("getInAppMessages", "()Lcom/onesignal/inAppMessages/IInAppMessagesManager;", "")]
 			get {
 				return global::Java.Lang.Object.GetObject<global::Com.OneSignal.Android.InAppMessages.IInAppMessagesManager> (_members.StaticMethods.InvokeObjectMethod ("getInAppMessages.()Lcom/onesignal/inAppMessages/IInAppMessagesManager;", null).Handle, JniHandleOwnership.TransferLocalRef);
@@ -135,7 +135,7 @@ namespace Com.OneSignal.Android
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.onesignal']/class[@name='OneSignal']/method[@name='getLocation' and count(parameter)=0]"
-		public static global::Com.OneSignal.Android.Location.ILocationManager Location {
+		public static unsafe global::Com.OneSignal.Android.Location.ILocationManager Location {
 			[global::Android.Runtime.Register ("getLocation", "()Lcom/onesignal/location/ILocationManager;", "")]
 			get {
 				return global::Java.Lang.Object.GetObject<global::Com.OneSignal.Android.Location.ILocationManager> (_members.StaticMethods.InvokeObjectMethod ("getLocation.()Lcom/onesignal/location/ILocationManager;", null).Handle, JniHandleOwnership.TransferLocalRef);
@@ -143,7 +143,7 @@ namespace Com.OneSignal.Android
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.onesignal']/class[@name='OneSignal']/method[@name='getNotifications' and count(parameter)=0]"
-		public static global::Com.OneSignal.Android.Notifications.INotificationsManager Notifications {
+		public static unsafe global::Com.OneSignal.Android.Notifications.INotificationsManager Notifications {
 			[global::Android.Runtime.Register ("getNotifications", "()Lcom/onesignal/notifications/INotificationsManager;", "")]
 			get {
 				return global::Java.Lang.Object.GetObject<global::Com.OneSignal.Android.Notifications.INotificationsManager> (_members.StaticMethods.InvokeObjectMethod ("getNotifications.()Lcom/onesignal/notifications/INotificationsManager;", null).Handle, JniHandleOwnership.TransferLocalRef);
@@ -151,7 +151,7 @@ namespace Com.OneSignal.Android
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.onesignal']/class[@name='OneSignal']/method[@name='getSdkVersion' and count(parameter)=0]"
-		public static string? SdkVersion {
+		public static unsafe string? SdkVersion {
 			[global::Android.Runtime.Register ("getSdkVersion", "()Ljava/lang/String;", "")]
 			get {
 				// GetString takes ownership of the local reference and returns null when Java
@@ -161,7 +161,7 @@ namespace Com.OneSignal.Android
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.onesignal']/class[@name='OneSignal']/method[@name='getSession' and count(parameter)=0]"
-		public static global::Com.OneSignal.Android.Session.ISessionManager Session {
+		public static unsafe global::Com.OneSignal.Android.Session.ISessionManager Session {
 			[global::Android.Runtime.Register ("getSession", "()Lcom/onesignal/session/ISessionManager;", "")]
 			get {
 				return global::Java.Lang.Object.GetObject<global::Com.OneSignal.Android.Session.ISessionManager> (_members.StaticMethods.InvokeObjectMethod ("getSession.()Lcom/onesignal/session/ISessionManager;", null).Handle, JniHandleOwnership.TransferLocalRef);
@@ -169,7 +169,7 @@ namespace Com.OneSignal.Android
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.onesignal']/class[@name='OneSignal']/method[@name='getUser' and count(parameter)=0]"
-		public static global::Com.OneSignal.Android.User.IUserManager User {
+		public static unsafe global::Com.OneSignal.Android.User.IUserManager User {
 			[global::Android.Runtime.Register ("getUser", "()Lcom/onesignal/user/IUserManager;", "")]
 			get {
 				return global::Java.Lang.Object.GetObject<global::Com.OneSignal.Android.User.IUserManager> (_members.StaticMethods.InvokeObjectMethod ("getUser.()Lcom/onesignal/user/IUserManager;", null).Handle, JniHandleOwnership.TransferLocalRef);

@@ -46,7 +46,6 @@ namespace Com.Onesignal.Common.Consistency
 		/// Wraps a Java reference that already exists. The transfer value decides whether this
 		/// wrapper takes over that reference or makes its own.
 		/// </summary>
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		internal IamFetchReadyCondition (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
@@ -166,7 +165,6 @@ namespace Com.Onesignal.Common.Consistency
 				get { return _members.ManagedPeerType; }
 			}
 
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 			internal Companion (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 

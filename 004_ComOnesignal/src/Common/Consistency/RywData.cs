@@ -35,7 +35,6 @@ namespace Com.Onesignal.Common.Consistency
 			get { return _members.ManagedPeerType; }
 		}
 
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		internal RywData (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 

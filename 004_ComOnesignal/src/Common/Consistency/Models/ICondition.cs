@@ -6,26 +6,6 @@ using Com.Onesignal.Common.Consistency;
 
 namespace Com.Onesignal.Common.Consistency.Models
 {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.onesignal.common.consistency.models']/interface[@name='ICondition']"
-	[Register ("com/onesignal/common/consistency/models/ICondition", "", "Com.Onesignal.Common.Consistency.Models.IConditionInvoker")]
-	internal interface ICondition : global::Java.Lang.IJavaObject {
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.onesignal.common.consistency.models']/interface[@name='ICondition']/method[@name='getId' and count(parameter)=0]"
-		[Register ("getId", "()Ljava/lang/String;", "GetGetIdHandler:Com.Onesignal.Common.Consistency.Models.IConditionInvoker, OneSignalSDK.DotNet.Android.Core.Binding")]
-		string Id {
-			// The third Register argument on each member names a handler in IConditionInvoker.
-			// Renaming those handlers breaks the registration.
-			get;
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.onesignal.common.consistency.models']/interface[@name='ICondition']/method[@name='getRywData' and count(parameter)=1 and parameter[1][@type='java.util.Map&lt;java.lang.String, java.util.Map&lt;com.onesignal.common.consistency.models.IConsistencyKeyEnum, com.onesignal.common.consistency.RywData&gt;&gt;']]"
-		[Register ("getRywData", "(Ljava/util/Map;)Lcom/onesignal/common/consistency/RywData;", "GetGetRywData_Ljava_util_Map_Handler:Com.Onesignal.Common.Consistency.Models.IConditionInvoker, OneSignalSDK.DotNet.Android.Core.Binding")]
-		RywData? GetRywData (IDictionary<string, IDictionary<IConsistencyKeyEnum, RywData>> indexedTokens);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.onesignal.common.consistency.models']/interface[@name='ICondition']/method[@name='isMet' and count(parameter)=1 and parameter[1][@type='java.util.Map&lt;java.lang.String, java.util.Map&lt;com.onesignal.common.consistency.models.IConsistencyKeyEnum, com.onesignal.common.consistency.RywData&gt;&gt;']]"
-		[Register ("isMet", "(Ljava/util/Map;)Z", "GetIsMet_Ljava_util_Map_Handler:Com.Onesignal.Common.Consistency.Models.IConditionInvoker, OneSignalSDK.DotNet.Android.Core.Binding")]
-		bool IsMet (IDictionary<string, IDictionary<IConsistencyKeyEnum, RywData>> indexedTokens);
-	}
-
 	/// <summary>
 	/// Wraps any Java object implementing ICondition that has no dedicated managed type, and
 	/// forwards calls over raw JNI.
