@@ -9,7 +9,7 @@ public class PushStartTests
 {
     public PushStartTests ()
     {
-        Device.StartApplication (typeof (Android.App.Application));
+        AndroidDevice.StartApplication (typeof (Android.App.Application));
     }
 
     [Fact]
@@ -26,11 +26,11 @@ public class PushStartTests
     [InlineData (false)]
     public async Task RequestPermissionGivesTheDevicesAnswer (bool answer)
     {
-        Device.NotificationPermissionAnswer = answer;
+        AndroidDevice.NotificationPermissionAnswer = answer;
 
         var granted = await OneSignalSDK.DotNet.OneSignal.Notifications.RequestPermissionAsync (true).WaitAsync (TimeSpan.FromSeconds (5));
 
         Assert.Equal (answer, granted);
-        Assert.True (PushSdk.LastFallbackToSettings);
+        Assert.True (PushSdk.PermissionRequests [^1]);
     }
 }

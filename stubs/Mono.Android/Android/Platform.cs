@@ -74,6 +74,10 @@ namespace Android.App
 		protected virtual void OnNewIntent (Android.Content.Intent? intent)
 		{
 		}
+
+		public virtual void OnBackPressed ()
+		{
+		}
 	}
 
 	[Register ("android/app/NotificationManager", DoNotGenerateAcw = true)]
@@ -102,7 +106,7 @@ namespace Android.Content
 
 		public virtual void SendBroadcast (Intent? intent)
 		{
-			Device.Broadcasts.Add (intent!);
+			AndroidDevice.Broadcasts.Add (intent!);
 		}
 	}
 
@@ -157,20 +161,20 @@ namespace Android.Content
 		public Android.Net.Uri? Insert (Android.Net.Uri url, ContentValues? values)
 		{
 			var row = new Dictionary<string, object?> (values!.values);
-			var dir = Path.Combine (Device.StorageRoot, (string?) row.GetValueOrDefault (Android.Provider.MediaStore.IMediaColumns.RelativePath) ?? "");
+			var dir = Path.Combine (AndroidDevice.StorageRoot, (string?) row.GetValueOrDefault (Android.Provider.MediaStore.IMediaColumns.RelativePath) ?? "");
 			Directory.CreateDirectory (dir);
 			row ["_data"] = Path.Combine (dir, (string) row [Android.Provider.MediaStore.IMediaColumns.DisplayName]!);
-			lock (Device.MediaRows) {
-				Device.MediaRows.Add (row);
-				return Android.Net.Uri.Parse (url + "/" + Device.MediaRows.Count);
+			lock (AndroidDevice.MediaRows) {
+				AndroidDevice.MediaRows.Add (row);
+				return Android.Net.Uri.Parse (url + "/" + AndroidDevice.MediaRows.Count);
 			}
 		}
 
 		static Dictionary<string, object?> Row (Android.Net.Uri uri)
 		{
 			var s = uri.ToString ();
-			lock (Device.MediaRows)
-				return Device.MediaRows [int.Parse (s.Substring (s.LastIndexOf ('/') + 1)) - 1];
+			lock (AndroidDevice.MediaRows)
+				return AndroidDevice.MediaRows [int.Parse (s.Substring (s.LastIndexOf ('/') + 1)) - 1];
 		}
 
 		public Stream? OpenOutputStream (Android.Net.Uri uri) => File.Create ((string) Row (uri) ["_data"]!);
@@ -223,7 +227,7 @@ namespace Android.OS
 	{
 		public static class VERSION
 		{
-			public static BuildVersionCodes SdkInt => (BuildVersionCodes) Device.SdkInt;
+			public static BuildVersionCodes SdkInt => (BuildVersionCodes) AndroidDevice.SdkInt;
 		}
 	}
 
@@ -231,7 +235,7 @@ namespace Android.OS
 	{
 		public const string DirectoryPictures = "Pictures";
 
-		public static Java.IO.File? GetExternalStoragePublicDirectory (string? type) => new Java.IO.File (Path.Combine (Device.StorageRoot, type!));
+		public static Java.IO.File? GetExternalStoragePublicDirectory (string? type) => new Java.IO.File (Path.Combine (AndroidDevice.StorageRoot, type!));
 	}
 }
 
@@ -266,8 +270,8 @@ namespace Android.Util
 {
 	public static class Log
 	{
-		public static int Debug (string tag, string msg) => Device.Log ("D", tag, msg);
-		public static int Error (string tag, string msg) => Device.Log ("E", tag, msg);
+		public static int Debug (string tag, string msg) => AndroidDevice.Log ("D", tag, msg);
+		public static int Error (string tag, string msg) => AndroidDevice.Log ("E", tag, msg);
 	}
 }
 

@@ -1,13 +1,16 @@
 // Stand-in for the push SDK's Java side (com.onesignal), limited to the members the app's start calls:
 // OneSignal.initWithContext and getNotifications, the notifications manager's requestPermission (answered by the
 // device's permission prompt), Continue.with and ContinueResult. What the Java side was given is kept for reading.
+using System.Collections.Generic;
+
 namespace StandIn
 {
 	public static class PushSdk
 	{
 		public static string? AppId { get; private set; }
 		public static Java.Lang.Object? Context { get; private set; }
-		public static bool? LastFallbackToSettings { get; private set; }
+		/// <summary>The fallbackToSettings of each permission request, in order.</summary>
+		public static List<bool> PermissionRequests { get; } = new List<bool> ();
 
 		internal static void Register ()
 		{
@@ -27,8 +30,9 @@ namespace StandIn
 			var manager = Jvm.Define ("com/onesignal/notifications/internal/NotificationsManager", "java/lang/Object", "com/onesignal/notifications/INotificationsManager");
 			// A suspend function seen from Java: the answer goes to the continuation, and the call reports suspension.
 			manager.Methods ["requestPermission.(ZLkotlin/coroutines/Continuation;)Ljava/lang/Object;"] = (self, a) => {
-				LastFallbackToSettings = (bool) a [0]!;
-				var answer = Jvm.Box (Device.NotificationPermissionAnswer);
+				lock (PermissionRequests)
+					PermissionRequests.Add ((bool) a [0]!);
+				var answer = Jvm.Box (AndroidDevice.NotificationPermissionAnswer);
 				var continuation = (JavaObject) a [1]!;
 				Jvm.Invoke (continuation, continuation.Class, "resumeWith.(Ljava/lang/Object;)V", new object? [] { answer });
 				return suspended;

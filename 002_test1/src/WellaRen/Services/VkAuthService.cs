@@ -244,3 +244,30 @@ public class VkUsersResponse
     [System.Text.Json.Serialization.JsonPropertyName("response")]
     public VkUserData[]? Response { get; set; }
 }
+
+public class VkTokenResponse
+{
+    [System.Text.Json.Serialization.JsonPropertyName("access_token")]
+    public string? AccessToken { get; set; }
+
+    [System.Text.Json.Serialization.JsonPropertyName("user_id")]
+    public long UserId { get; set; }
+
+    [System.Text.Json.Serialization.JsonPropertyName("error")]
+    public string? Error { get; set; }
+}
+
+public class VkUserData
+{
+    [System.Text.Json.Serialization.JsonPropertyName("id")]
+    public long Id { get; set; }
+
+    [System.Text.Json.Serialization.JsonPropertyName("first_name")]
+    public string FirstName { get; set; } = "";
+
+    [System.Text.Json.Serialization.JsonPropertyName("last_name")]
+    public string LastName { get; set; } = "";
+
+    [System.Text.Json.Serialization.JsonPropertyName("photo_200")]
+    public string? Photo200 { get; set; }
+}

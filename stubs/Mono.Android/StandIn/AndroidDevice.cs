@@ -9,7 +9,7 @@ using Android.Runtime;
 
 namespace StandIn
 {
-	public static class Device
+	public static class AndroidDevice
 	{
 		const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
