@@ -81,7 +81,7 @@ namespace StandIn
 			return answer;
 		}
 
-		string Resolve (string url) => new Uri (new Uri (Url ?? AssetRoot), url).AbsoluteUri;
+		string Resolve (string url) => Uri.TryCreate (url, UriKind.Absolute, out _) ? url : new Uri (new Uri (Url ?? AssetRoot), url).AbsoluteUri;
 
 		void Load (string url, WebNavigationEvent how)
 		{
