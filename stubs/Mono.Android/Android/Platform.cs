@@ -193,10 +193,7 @@ namespace Android.Content.PM
 {
 	public enum LaunchMode
 	{
-		Multiple = 0,
-		SingleTop = 1,
 		SingleTask = 2,
-		SingleInstance = 3,
 	}
 
 	[Flags]
@@ -219,8 +216,6 @@ namespace Android.OS
 
 	public enum BuildVersionCodes
 	{
-		P = 28,
-		Q = 29,
 	}
 
 	public static class Build

@@ -17,8 +17,6 @@ namespace Java.Interop
 
 		public JniArgumentValue (bool value) : this () { z = value ? (byte) 1 : (byte) 0; }
 		public JniArgumentValue (int value) : this () { i = value; }
-		public JniArgumentValue (long value) : this () { j = value; }
-		public JniArgumentValue (float value) : this () { f = value; }
 		public JniArgumentValue (IntPtr value) : this () { l = value; }
 	}
 

@@ -84,10 +84,9 @@ namespace StandIn
 		{
 			Define ("java/lang/Object", null);
 			Define ("java/lang/Class", "java/lang/Object");
-			foreach (var name in new [] { "java/lang/String", "java/lang/Boolean", "java/lang/Long", "java/lang/Throwable",
-					"android/content/Context", "android/content/Intent", "android/os/Bundle", "android/net/Uri", "java/io/File" })
+			foreach (var name in new [] { "java/lang/String", "java/lang/Boolean", "android/content/Context", "android/content/Intent",
+					"android/net/Uri", "java/io/File" })
 				Define (name, "java/lang/Object");
-			Define ("java/lang/Exception", "java/lang/Throwable");
 			Define ("android/app/Application", "android/content/Context");
 			Define ("android/app/Activity", "android/content/Context");
 			FindClass ("java/lang/Boolean").Methods ["booleanValue.()Z"] = (self, a) => self!.Value;
