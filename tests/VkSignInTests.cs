@@ -23,6 +23,7 @@ public sealed class VkSignInTests : IClassFixture<VkSignInTests.Service>
         this.output = output;
         AndroidStart.Launch ();
         SecureStorage.Default.RemoveAll ();
+        SecureStorage.Default.SetAsync ("vk_client_secret", vk.ClientSecret).Wait ();
     }
 
     [Fact]

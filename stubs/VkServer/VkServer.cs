@@ -25,6 +25,9 @@ public sealed class VkServer : IDisposable
     readonly ConcurrentDictionary<string, VkUser> tokens = new ();
     readonly CancellationTokenSource stop = new ();
 
+    /// <summary>The secret of the app registered here; a token request must carry it.</summary>
+    public string ClientSecret { get; } = Convert.ToHexString (RandomNumberGenerator.GetBytes (10)).ToLowerInvariant ();
+
     public VkServer ()
     {
         (ca, serverCertificate) = MakeCertificates ();
@@ -91,6 +94,8 @@ public sealed class VkServer : IDisposable
     {
         var query = Query (url);
         if (host == "oauth.vk.com" && url.AbsolutePath == "/access_token") {
+            if (query.GetValueOrDefault ("client_secret") != ClientSecret)
+                return ("401 Unauthorized", JsonSerializer.Serialize (new { error = "invalid_client", error_description = "client_secret is incorrect" }));
             if (!codes.TryRemove (query.GetValueOrDefault ("code", ""), out var user))
                 return ("401 Unauthorized", JsonSerializer.Serialize (new { error = "invalid_grant", error_description = "Code is invalid or expired." }));
             var token = Convert.ToHexString (RandomNumberGenerator.GetBytes (16)).ToLowerInvariant ();

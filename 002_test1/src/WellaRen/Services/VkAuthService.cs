@@ -18,7 +18,8 @@ public class VkAuthService
     
     // Замените на ваш Client ID из VK Developers
     private const string ClientId = "YOUR_VK_CLIENT_ID";
-    private const string ClientSecret = "ВАШ_CLIENT_SECRET"; // Пример, замените!
+    // SecureStorage key of the client secret: it is put there on the device and never built into the app.
+    private const string ClientSecretKey = "vk_client_secret";
     /// <summary>
     /// Must be identical in the authorize URL, the WebAuthenticator callback and the token request,
     /// or the browser flow never returns.
@@ -89,7 +90,7 @@ public class VkAuthService
         {
             var tokenUrl = $"https://oauth.vk.com/access_token?" +
                 $"client_id={ClientId}&" +
-                $"client_secret={ClientSecret}&" +
+                $"client_secret={await SecureStorage.Default.GetAsync(ClientSecretKey)}&" +
                 $"redirect_uri={Uri.EscapeDataString(RedirectUri)}&" +
                 $"code={code}";
 
