@@ -287,7 +287,7 @@ public partial class MainPage : ContentPage
         {
             var context = Android.App.Application.Context;
 
-            if ((int)Android.OS.Build.VERSION.SdkInt >= 29)
+            if (Android.OS.Build.VERSION.SdkInt >= Android.OS.BuildVersionCodes.Q)
             {
                 var contentValues = new Android.Content.ContentValues();
                 contentValues.Put(Android.Provider.MediaStore.IMediaColumns.DisplayName, fileName);
